@@ -17,9 +17,10 @@ namespace udpdata
 
         public void udp_send(string remoteHost, int remotePort, string subnet, string universe, string port, ref string[] data)
         {
+            global::System.Net.Sockets.UdpClient client = null;
             try
             {
-                global::System.Net.Sockets.UdpClient client = new global::System.Net.Sockets.UdpClient();
+                client = new global::System.Net.Sockets.UdpClient();
                 // 18 header bytes plus 512 channel values, indexes 18 to 529.
                 byte[] bytes = new byte[530];
 
@@ -66,6 +67,13 @@ namespace udpdata
                 global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
                 global::Microsoft.VisualBasic.Interaction.MsgBox(ex.Message);
                 global::Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
+            }
+            finally
+            {
+                if (client != null)
+                {
+                    client.Close();
+                }
             }
         }
     }

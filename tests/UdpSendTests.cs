@@ -38,6 +38,13 @@ public class UdpSendTests
             Assert.Equal(0, packet[17]);
             Assert.Equal(200, packet[18]);
             Assert.Equal(7, packet[529]);
+
+            // The sending socket is closed after the call, so its port can be bound again, alone.
+            using (Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp))
+            {
+                socket.ExclusiveAddressUse = true;
+                socket.Bind(new IPEndPoint(IPAddress.Any, from.Port));
+            }
         }
     }
 
