@@ -54,7 +54,7 @@ namespace udpdata
                 // entries past 511 are ignored.
                 for (int i = 0; i <= 511; i++)
                 {
-                    bytes[checked(18 + i)] = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToByte(data[i]);
+                    bytes[18 + i] = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToByte(data[i]);
                 }
 
                 // Any exception above lands here first, so a packet is only sent once every value
